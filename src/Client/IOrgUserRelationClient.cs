@@ -1,0 +1,68 @@
+using Rendanix.Attributes;
+using System.ComponentModel;
+
+namespace Rendanix.DataSync.Client;
+
+/// <summary>
+/// 机构与操作员关系信息表访问客户端类
+/// </summary>
+[Description("机构与操作员关系信息表访问客户端类")]
+public interface IOrgUserRelationClient : ISetClient<SetOrgUserRelationRequest>
+{
+    #region Public 方法
+
+    /// <summary>
+    /// 获取机构与操作员关系信息表分页列表
+    /// </summary>
+    /// <param name="request"><inheritdoc cref="PageOrgUserRelationRequest" path="/summary"/></param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    /// <returns><inheritdoc cref="OrgUserRelationItemResponse" path="/summary"/>列表</returns>
+    [DisplayName($"获取机构与操作员关系信息表分页列表")]
+    Task<IPagedList<OrgUserRelationItemResponse>> PageAsync(PageOrgUserRelationRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取机构与操作员关系信息表列表
+    /// </summary>
+    /// <param name="request"><inheritdoc cref="ListOrgUserRelationRequest" path="/summary"/></param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    /// <returns><inheritdoc cref="OrgUserRelationItemResponse" path="/summary"/>列表</returns>
+    [DisplayName($"获取机构与操作员关系信息表列表")]
+    Task<IEnumerable<OrgUserRelationItemResponse>> GetListAsync(ListOrgUserRelationRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取单条机构与操作员关系信息表对象实例
+    /// </summary>
+    /// <param name="request"><inheritdoc cref="KeyOrgUserRelationRequest" path="/summary"/></param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    /// <returns><inheritdoc cref="OrgUserRelationResponse" path="/summary"/></returns>
+    [DisplayName($"获取单条机构与操作员关系信息表对象实例")]
+    Task<OrgUserRelationResponse> GetAsync(KeyOrgUserRelationRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置机构与操作员关系信息表同步状态
+    /// </summary>
+    /// <param name="request"><inheritdoc cref="SetSyncStatusRequest" path="/summary"/></param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    [DisplayName($"设置机构与操作员关系信息表同步状态")]
+    Task<bool> SetSyncStatusAsync(SetSyncStatusRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>同步结果</summary>
+    /// <param name="request">请求参数</param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    Task<bool> SetSyncResultAsync(SyncResultRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>重新同步所有未成功推送的数据</summary>
+    /// <param name="dateTime">指定时间</param>
+    /// <param name="cancellationToken"></param>
+    Task<bool> SyncUnfinishedAsync(DateTime? dateTime, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 删除机构与操作员关系信息表
+    /// </summary>
+    /// <param name="request"><inheritdoc cref="KeyOrgUserRelationRequest" path="/summary"/></param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    [DisplayName($"删除机构与操作员关系信息表")]
+    Task<bool> DeleteAsync(KeyOrgUserRelationRequest request, CancellationToken cancellationToken = default);
+
+    #endregion
+}

@@ -1,0 +1,68 @@
+using Rendanix.Attributes;
+using System.ComponentModel;
+
+namespace Rendanix.DataSync.Client;
+
+/// <summary>
+/// 医院机构信息表访问客户端类
+/// </summary>
+[Description("医院机构信息表访问客户端类")]
+public interface IOrganizationClient : ISetClient<SetOrganizationRequest>
+{
+    #region Public 方法
+
+    /// <summary>
+    /// 获取医院机构信息表分页列表
+    /// </summary>
+    /// <param name="request"><inheritdoc cref="PageOrganizationRequest" path="/summary"/></param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    /// <returns><inheritdoc cref="OrganizationItemResponse" path="/summary"/>列表</returns>
+    [DisplayName($"获取医院机构信息表分页列表")]
+    Task<IPagedList<OrganizationItemResponse>> PageAsync(PageOrganizationRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取医院机构信息表列表
+    /// </summary>
+    /// <param name="request"><inheritdoc cref="ListOrganizationRequest" path="/summary"/></param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    /// <returns><inheritdoc cref="OrganizationItemResponse" path="/summary"/>列表</returns>
+    [DisplayName($"获取医院机构信息表列表")]
+    Task<IEnumerable<OrganizationItemResponse>> GetListAsync(ListOrganizationRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取单条医院机构信息表对象实例
+    /// </summary>
+    /// <param name="request"><inheritdoc cref="KeyOrganizationRequest" path="/summary"/></param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    /// <returns><inheritdoc cref="OrganizationResponse" path="/summary"/></returns>
+    [DisplayName($"获取单条医院机构信息表对象实例")]
+    Task<OrganizationResponse> GetAsync(KeyOrganizationRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置医院机构信息表同步状态
+    /// </summary>
+    /// <param name="request"><inheritdoc cref="SetSyncStatusRequest" path="/summary"/></param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    [DisplayName($"设置医院机构信息表同步状态")]
+    Task<bool> SetSyncStatusAsync(SetSyncStatusRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>同步结果</summary>
+    /// <param name="request">请求参数</param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    Task<bool> SetSyncResultAsync(SyncResultRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>重新同步所有未成功推送的数据</summary>
+    /// <param name="dateTime">指定时间</param>
+    /// <param name="cancellationToken"></param>
+    Task<bool> SyncUnfinishedAsync(DateTime? dateTime, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 删除医院机构信息表
+    /// </summary>
+    /// <param name="request"><inheritdoc cref="KeyOrganizationRequest" path="/summary"/></param>
+    /// <param name="cancellationToken"><inheritdoc cref="CancellationToken" path="/summary"/></param>
+    [DisplayName($"删除医院机构信息表")]
+    Task<bool> DeleteAsync(KeyOrganizationRequest request, CancellationToken cancellationToken = default);
+
+    #endregion
+}

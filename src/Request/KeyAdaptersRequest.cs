@@ -1,0 +1,18 @@
+namespace Rendanix.DataSync.Request;
+
+/// <summary>
+///  带数据拉取/推送适配器主键请求类
+/// </summary>
+[Description("带数据拉取/推送适配器主键请求类")]
+[DisplayName("带数据拉取/推送适配器主键请求类")]
+[Serializable]
+public class KeyAdaptersRequest : IBaseId, IRequest
+{
+    /// <summary>
+    ///主键Id
+    /// </summary>
+    [Display(Name ="主键Id")]
+    [DisplayName("主键Id")]
+    [Required(ErrorMessage="{0}不能为空")]
+    public virtual long Id { get; set; }
+}

@@ -1,0 +1,15 @@
+using Rendanix.Model;
+using System;
+using System.ComponentModel;
+
+namespace Rendanix.DataSync.Request;
+
+/// <summary>
+/// 获取病人费用结算单信息列表请求类
+/// </summary>
+[Description("获取病人费用结算单信息列表请求类")]
+[DisplayName("获取病人费用结算单信息列表请求类")]
+[Serializable]
+public class ListFinalStatementInfoRequest : IRequest, IEntity
+{
+}

@@ -1,0 +1,15 @@
+using Rendanix.Model;
+using System;
+using System.ComponentModel;
+
+namespace Rendanix.DataSync.Request;
+
+/// <summary>
+/// 获取医院机构信息列表请求类
+/// </summary>
+[Description("获取医院机构信息列表请求类")]
+[DisplayName("获取医院机构信息列表请求类")]
+[Serializable]
+public class ListOrganizationRequest : IRequest, IEntity
+{
+}

@@ -1,0 +1,17 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Rendanix.DataSync.Request
+{
+    /// <summary>
+    /// 列表获取病人血袋排台信息请求类
+    /// </summary>
+    [Serializable]
+    [Description("获取病人血袋排台信息列表请求类")]
+    [DisplayName("获取病人血袋排台信息列表请求类")]
+    public class ListPatientBloodBagInfoRequest : IRequest
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Rendanix.DataSync.Request;
+
+/// <summary>
+/// 获取病人分娩信息列表请求类
+/// </summary>
+[Serializable]
+[Description("获取病人分娩信息列表请求类")]
+[DisplayName("获取病人分娩信息列表请求类")]
+public class ListPatientChildbirthRequest : IRequest
+{
+}

@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel;
+using Rendanix.Model;
+
+namespace Rendanix.DataSync.Request;
+
+/// <summary>
+/// 获取病人手术排台信息列表请求类
+/// </summary>
+[Serializable]
+[Description("获取病人手术排台信息列表请求类")]
+[DisplayName("获取病人手术排台信息列表请求类")]
+public class ListPatientSurgeryStageRequest : IRequest, IEntity
+{
+}

@@ -1,0 +1,11 @@
+namespace Rendanix.DataSync.Request;
+
+/// <summary>
+/// 获取病人费用明细信息分页列表请求类
+/// </summary>
+[Serializable]
+[Description("获取病人费用明细信息分页列表请求类")]
+[DisplayName("获取病人费用明细信息分页列表请求类")]
+public class PagePatientCostsDetailRequest : PageRequest
+{
+}

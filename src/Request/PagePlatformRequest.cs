@@ -1,0 +1,32 @@
+using Rendanix.Model.Request;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace Rendanix.DataSync.Request;
+
+/// <summary>
+/// 获取第三方平台分页列表请求类
+/// </summary>
+[Serializable]
+[Description("获取第三方平台分页列表请求类")]
+[DisplayName("获取第三方平台分页列表请求类")]
+public class PagePlatformRequest : PageRequest
+{
+    /// <summary>
+    /// These three filters are non-nullable longs. A filter left unset arrives as 0 rather than
+    /// null, alongside the paging fields inherited from PageRequest.
+    /// </summary>
+    [Display(Name = "租户Id")]
+    [DisplayName("租户Id")]
+    public virtual long TenantId { get; set; }
+
+
+    [Display(Name = "适配器 Id")]
+    [DisplayName("适配器 Id")]
+    public virtual long AdapterId { get; set; }
+
+
+    [Display(Name = "平台 Id")]
+    [DisplayName("平台 Id")]
+    public virtual long PlatformId { get; set; }
+}

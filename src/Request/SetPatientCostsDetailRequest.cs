@@ -1,0 +1,202 @@
+namespace Rendanix.DataSync.Request;
+
+/// <summary>
+/// 设置病人费用明细信息请求类
+/// </summary>
+[Serializable]
+[Description("设置病人费用明细信息请求类")]
+[DisplayName("设置病人费用明细信息请求类")]
+public class SetPatientCostsDetailRequest: ITenantId, IEntity, IOrgId, IRemark, IMedicareType, IBaseId, IOriginMd5, IExternalRequest
+{
+    /// <summary>
+    /// Required by IBaseId. No validation attribute is applied, so an absent Id binds as 0.
+    /// UnitPrice, Quantity, TotalMoney and YetBackMoney are independent decimals. Nothing here
+    /// derives TotalMoney from the other two, so for example 12.50 times 2 and a TotalMoney of
+    /// 25.00 are only consistent if the sender keeps them so.
+    /// </summary>
+    [Display(Name = "主键Id")]
+    [DisplayName("主键Id")]
+    public virtual long Id { get; set; }
+
+    /// <summary>
+    /// 租户Id
+    /// </summary>
+    [Display(Name = "租户Id")]
+    [DisplayName("租户Id")]
+    public virtual long TenantId { get; set; }
+
+    /// <summary>
+    /// 费用产生科室ID，机构数据唯一标识
+    /// </summary>
+    [Display(Name = "费用产生科室ID，机构数据唯一标识")]
+    [DisplayName("费用产生科室ID，机构数据唯一标识")]
+    public virtual long OrgId { get; set; }
+
+    /// <summary>
+    /// 费用产生科室名称
+    /// </summary>
+    [Display(Name = "费用产生科室名称")]
+    [DisplayName("费用产生科室名称")]
+    public virtual string OrgName { get; set; }
+
+    /// <summary>
+    /// 费用类别
+    /// </summary>
+    [Display(Name = "费用类别")]
+    [DisplayName("费用类别")]
+    public virtual string CostType { get; set; }
+
+    /// <summary>
+    /// 费用编码
+    /// </summary>
+    [Display(Name = "费用编码")]
+    [DisplayName("费用编码")]
+    public virtual string CostCode { get; set; }
+
+    /// <summary>
+    /// 费用名称
+    /// </summary>
+    [Display(Name = "费用名称")]
+    [DisplayName("费用名称")]
+    public virtual string CostName { get; set; }
+
+    /// <summary>
+    /// 费用医保编码
+    /// </summary>
+    [Display(Name = "费用医保编码")]
+    [DisplayName("费用医保编码")]
+    public virtual string MedicareCode { get; set; }
+
+    /// <summary>
+    /// 费用医保名称
+    /// </summary>
+    [Display(Name = "费用医保名称")]
+    [DisplayName("费用医保名称")]
+    public virtual string MedicareName { get; set; }
+
+    /// <summary>
+    /// 单价
+    /// </summary>
+    [Display(Name = "单价")]
+    [DisplayName("单价")]
+    public virtual decimal UnitPrice { get; set; }
+
+    /// <summary>
+    /// 单位
+    /// </summary>
+    [Display(Name = "单位")]
+    [DisplayName("单位")]
+    public virtual string Unit { get; set; }
+
+    /// <summary>
+    /// 数量
+    /// </summary>
+    [Display(Name = "数量")]
+    [DisplayName("数量")]
+    public virtual decimal Quantity { get; set; }
+
+    /// <summary>
+    /// 总金额
+    /// </summary>
+    [Display(Name = "总金额")]
+    [DisplayName("总金额")]
+    public virtual decimal TotalMoney { get; set; }
+
+    /// <summary>
+    /// 医保类别
+    /// </summary>
+    [Display(Name = "医保类别")]
+    [DisplayName("医保类别")]
+    public virtual MedicareType MedicareType { get; set; }
+
+    /// <summary>
+    /// 已经报销金额
+    /// </summary>
+    [Display(Name = "已经报销金额")]
+    [DisplayName("已经报销金额")]
+    public virtual decimal YetBackMoney { get; set; }
+
+    /// <summary>
+    /// 收费时间
+    /// </summary>
+    [Display(Name = "收费时间")]
+    [DisplayName("收费时间")]
+    public virtual DateTime CostDate { get; set; }
+
+    /// <summary>
+    /// 收费人员ID，操作员数据唯一标识
+    /// </summary>
+    [Display(Name = "收费人员ID，操作员数据唯一标识")]
+    [DisplayName("收费人员ID，操作员数据唯一标识")]
+    public virtual long CostUserId { get; set; }
+
+    /// <summary>
+    /// 收费人员名称
+    /// </summary>
+    [Display(Name = "收费人员名称")]
+    [DisplayName("收费人员名称")]
+    public virtual string CostUserName { get; set; }
+
+    /// <summary>
+    /// 费用来源
+    /// </summary>
+    [Display(Name = "费用来源")]
+    [DisplayName("费用来源")]
+    public virtual CostsRootIn CostsRootIn { get; set; }
+
+    /// <summary>
+    /// 住院病人或门诊病人数据ID
+    /// </summary>
+    [Display(Name = "住院病人或门诊病人数据ID")]
+    [DisplayName("住院病人或门诊病人数据ID")]
+    public virtual long PatientId { get; set; }
+
+    /// <summary>
+    /// 身份证号
+    /// </summary>
+    [Display(Name = "身份证号")]
+    [DisplayName("身份证号")]
+    public virtual string IdCardNum { get; set; }
+
+    /// <summary>
+    /// 结算单唯一标识
+    /// </summary>
+    [Display(Name = "结算单唯一标识")]
+    [DisplayName("结算单唯一标识")]
+    public virtual long FinalStatementId { get; set; }
+
+    /// <summary>
+    /// 备注
+    /// </summary>
+    [Display(Name = "备注")]
+    [DisplayName("备注")]
+    public virtual string Remark { get; set; }
+
+    /// <summary>
+    /// 提供程序名称
+    /// </summary>
+    [Display(Name = "提供程序名称")]
+    [DisplayName("提供程序名称")]
+    public virtual string ProviderName { get; set; }
+
+    /// <summary>
+    /// 三方厂家住院费用明细数据唯一标识
+    /// </summary>
+    [Display(Name = "三方厂家住院费用明细数据唯一标识")]
+    [DisplayName("三方厂家住院费用明细数据唯一标识")]
+    public virtual string OutId { get; set; }
+
+    /// <summary>
+    /// 源数据MD5
+    /// </summary>
+    [Display(Name = "源数据MD5")]
+    [DisplayName("源数据MD5")]
+    public virtual string OriginMd5 { get; set; }
+
+    /// <summary>
+    /// 软删除
+    /// </summary>
+    [Display(Name = "软删除")]
+    [DisplayName("软删除")]
+    public virtual bool IsDeleted { get; set; }
+}

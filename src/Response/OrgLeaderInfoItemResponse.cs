@@ -1,0 +1,105 @@
+namespace Rendanix.DataSync.Response;
+
+/// <summary>
+/// 机构负责人信息列表元素响应类。
+/// </summary>
+[Serializable, Description("机构负责人信息列表元素响应类"), DisplayName("机构负责人信息列表元素响应类")]
+public class OrgLeaderInfoItemResponse
+    : IResponse, IEntity
+{
+    /// <summary>
+    /// 获取或设置 主键Id。
+    /// </summary>
+    [Display(Name = "主键Id"), DisplayName("主键Id")]
+    public virtual long Id { get; set; }
+
+    /// <summary>
+    /// 获取或设置 租户Id。
+    /// </summary>
+    [Display(Name = "租户Id"), DisplayName("租户Id")]
+    public virtual long TenantId { get; set; }
+
+    /// <summary>
+    /// 获取或设置 机构唯一标识。
+    /// </summary>
+    [Display(Name = "机构唯一标识"), DisplayName("机构唯一标识")]
+    public virtual long OrgId { get; set; }
+
+    /// <summary>
+    /// 获取或设置 操作员数据唯一标识。
+    /// </summary>
+    [Display(Name = "操作员数据唯一标识"), DisplayName("操作员数据唯一标识")]
+    public virtual long UserId { get; set; }
+
+    /// <summary>
+    /// 获取或设置 级别。
+    /// </summary>
+    [Display(Name = "级别"), DisplayName("级别")]
+    public virtual int Level { get; set; }
+
+    /// <summary>
+    /// 获取或设置 操作员类型。
+    /// </summary>
+    [Display(Name = "操作员类型"), DisplayName("操作员类型")]
+    public virtual int UserType { get; set; }
+
+    /// <summary>
+    /// 获取或设置 检索码。
+    /// </summary>
+    [Display(Name = "检索码"), DisplayName("检索码")]
+    public virtual string RetrievalCode { get; set; }
+
+    /// <summary>
+    /// 获取或设置 备注。
+    /// </summary>
+    [Display(Name = "备注"), DisplayName("备注")]
+    public virtual string Remark { get; set; }
+
+    /// <summary>
+    /// 获取或设置 业务平台唯一标识。
+    /// </summary>
+    [Display(Name = "业务平台唯一标识"), DisplayName("业务平台唯一标识")]
+    public virtual long BusinessId { get; set; }
+
+    /// <summary>
+    /// 获取或设置 提供程序名称。
+    /// </summary>
+    [Display(Name = "提供程序名称"), DisplayName("提供程序名称")]
+    public virtual string ProviderName { get; set; }
+
+    /// <summary>
+    /// 获取或设置 最新更新时间。
+    /// </summary>
+    [Display(Name = "最新更新时间"), DisplayName("最新更新时间")]
+    public virtual DateTime LatestTime { get; set; }
+
+    /// <summary>
+    /// 获取或设置 同步状态。
+    /// </summary>
+    [Display(Name = "同步状态"), DisplayName("同步状态")]
+    public virtual int SyncStatus { get; set; }
+
+    /// <summary>
+    /// 获取或设置 同步到业务平台时间。
+    /// </summary>
+    [Display(Name = "同步到业务平台时间"), DisplayName("同步到业务平台时间")]
+    public virtual DateTime SyncBusinessTime { get; set; }
+
+    /// <summary>
+    /// 获取或设置 创建时间。
+    /// </summary>
+    [Display(Name = "创建时间"), DisplayName("创建时间")]
+    public virtual DateTime? CreateTime { get; set; }
+
+    /// <summary>
+    /// 获取或设置 更新时间。
+    /// </summary>
+    [Display(Name = "更新时间"), DisplayName("更新时间")]
+    public virtual DateTime? ModifyTime { get; set; }
+
+    /// <summary>
+    /// 获取或设置 软删除。
+    /// </summary>
+    [Display(Name = "软删除"), DisplayName("软删除")]
+    public virtual bool IsDeleted { get; set; }
+}

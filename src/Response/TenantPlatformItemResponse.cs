@@ -1,0 +1,76 @@
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using Rendanix.Model;
+
+namespace Rendanix.DataSync.Response;
+
+/// <summary>
+///     租户平台关系列表元素响应类
+/// </summary>
+[Serializable]
+[Description("租户平台关系列表元素响应类")]
+[DisplayName("租户平台关系列表元素响应类")]
+public class TenantPlatformItemResponse : IResponse, IEntity
+{
+    /// <inheritdoc cref="IEntity.Id"/>
+    [Display(Name = "主键Id")]
+    [DisplayName("主键Id")]
+    public virtual long Id { get; set; }
+
+    /// <summary>
+    ///     租户Id
+    /// </summary>
+    [Display(Name = "租户Id")]
+    [DisplayName("租户Id")]
+    public virtual long TenantId { get; set; }
+
+    /// <summary>
+    ///     平台 Id
+    /// </summary>
+    [Display(Name = "平台 Id")]
+    [DisplayName("平台 Id")]
+    public virtual long PlatformId { get; set; }
+
+    /// <summary>
+    ///     第三方用户唯一凭证
+    /// </summary>
+    [Display(Name = "第三方用户唯一凭证")]
+    [DisplayName("第三方用户唯一凭证")]
+    public virtual string AppKey { get; set; }
+
+    /// <summary>
+    ///     第三方用户唯一凭证密钥
+    /// </summary>
+    [Display(Name = "第三方用户唯一凭证密钥")]
+    [DisplayName("第三方用户唯一凭证密钥")]
+    public virtual string AppSecret { get; set; }
+
+    /// <summary>
+    ///     已禁用
+    /// </summary>
+    [Display(Name = "已禁用")]
+    [DisplayName("已禁用")]
+    public virtual bool Disabled { get; set; }
+
+    /// <summary>
+    ///     备注
+    /// </summary>
+    [Display(Name = "备注")]
+    [DisplayName("备注")]
+    public virtual string Remark { get; set; }
+
+    /// <inheritdoc cref="IEntity.CreateTime" />
+    [Display(Name = "创建时间")]
+    [DisplayName("创建时间")]
+    public virtual DateTime? CreateTime { get; set; }
+
+    /// <inheritdoc cref="IEntity.ModifyTime" />
+    [Display(Name = "更新时间")]
+    [DisplayName("更新时间")]
+    public virtual DateTime? ModifyTime { get; set; }
+
+    /// <inheritdoc cref="IEntity.IsDeleted" />
+    [Display(Name = "软删除")]
+    [DisplayName("软删除")]
+    public virtual bool IsDeleted { get; set; }
+}

@@ -1,0 +1,55 @@
+using Rendanix.DataSync.Request;
+using Rendanix.DataSync.Response;
+using Rendanix.Model;
+using Rendanix.Model.Request;
+using Rendanix.Service;
+using Furion.DependencyInjection;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Rendanix.DataSync.Service;
+
+/// <summary>
+/// 医嘱频次执行时间节点信息服务接口
+/// </summary>
+[Description("医嘱频次执行时间节点信息服务接口")]
+public interface IFrequencyTimeService : ISyncService, IService, ITransient, IPrivateDependency
+{
+    /// <summary>
+    /// 获取医嘱频次执行时间节点信息分页列表
+    /// </summary>
+    [DisplayName("获取医嘱频次执行时间节点信息分页列表")]
+    Task<IPagedList<FrequencyTimeItemResponse>> PageAsync(PageFrequencyTimeRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取医嘱频次执行时间节点信息列表
+    /// </summary>
+    [DisplayName("获取医嘱频次执行时间节点信息列表")]
+    Task<IEnumerable<FrequencyTimeItemResponse>> GetListAsync(ListFrequencyTimeRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取单条医嘱频次执行时间节点信息对象实例
+    /// </summary>
+    [DisplayName("获取单条医嘱频次执行时间节点信息对象实例")]
+    Task<FrequencyTimeResponse> GetAsync(KeyFrequencyTimeRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置医嘱频次执行时间节点信息
+    /// </summary>
+    [DisplayName("设置医嘱频次执行时间节点信息")]
+    Task<bool> SetAsync(SetFrequencyTimeRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置医嘱频次执行时间节点信息同步状态
+    /// </summary>
+    [DisplayName("设置医嘱频次执行时间节点信息同步状态")]
+    Task<bool> SetSyncStatusAsync(SetSyncStatusRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 删除医嘱频次执行时间节点信息
+    /// </summary>
+    [DisplayName("删除医嘱频次执行时间节点信息")]
+    Task<bool> DeleteAsync(KeyFrequencyTimeRequest request, CancellationToken cancellationToken = default);
+}

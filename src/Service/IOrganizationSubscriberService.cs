@@ -1,0 +1,45 @@
+using Rendanix.DataSync.Request;
+using Rendanix.DataSync.Response;
+using Rendanix.Model;
+using Rendanix.Model.Request;
+using Rendanix.Service;
+using DotNetCore.CAP;
+using Furion.DependencyInjection;
+using System;
+using System.ComponentModel;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Rendanix.DataSync.Service;
+
+/// <summary>
+/// 医院机构信息订阅服务接口
+/// </summary>
+[Description("医院机构信息订阅服务接口")]
+public interface IOrganizationSubscriberService : ICapSubscribe, ISingleton, IPrivateDependency
+{
+    /// <summary>
+    /// 设置医院机构信息
+    /// </summary>
+    Task SetAsync(SetOrganizationRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置医院机构信息同步状态
+    /// </summary>
+    Task SetSyncStatusAsync(SetSyncStatusRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置医院机构信息同步结果
+    /// </summary>
+    Task SetSyncResultAsync(SyncResultRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 同步未完成医院机构信息
+    /// </summary>
+    Task SyncUnfinishedAsync(DateTime? request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 删除医院机构信息
+    /// </summary>
+    Task DeleteAsync(KeyOrganizationRequest request, CancellationToken cancellationToken = default);
+}
