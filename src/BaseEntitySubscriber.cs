@@ -153,9 +153,9 @@ public abstract class BaseEntitySubscriber<TEntity> : IEntitySubscriber<TEntity>
     /// </summary>
     /// <param name="serviceProvider"></param>
     /// <returns></returns>
-    private IEnumerable<IFetchFilter> Filters(IServiceProvider serviceProvider)
+    private IEnumerable<IFilter> Filters(IServiceProvider serviceProvider)
     {
-        var filters = serviceProvider.GetServices<IFetchFilter>();
+        var filters = serviceProvider.GetServices<IFilter>();
         // Returns null instead of an empty sequence; callers check with HasVal before looping.
         if (filters == null) return null;
         // Filters run in ascending Order.
@@ -414,7 +414,7 @@ public abstract class BaseEntitySubscriber<TEntity, TRequest, TClient> : BaseEnt
                 foreach (var attribute in attributes)
                 {
                     // 获取需要赋值的属性
-                    requestProperty = reqType.GetProperty(attribute.PropertyName ?? property.Name);
+                    requestProperty = reqType.GetProperty(string.IsNullOrEmpty(attribute.PropertyName) ? property.Name : attribute.PropertyName);
                     if (requestProperty is null)
                     {
                         continue;

@@ -26,6 +26,15 @@ public abstract class BaseFetchAdapter<TItem> : BaseAdapter, IFetchAdapter, ITra
     private IServiceProvider serviceProvider;
 
     /// <summary>
+    /// 构造函数
+    /// </summary>
+    /// <param name="serviceProvider">依赖注入服务提供器</param>
+    protected BaseFetchAdapter(IServiceProvider serviceProvider) : base(serviceProvider)
+    {
+        this.serviceProvider = serviceProvider;
+    }
+
+    /// <summary>
     /// 获取适配器数据
     /// </summary>
     /// <remarks>返回真则成功，返回假则表示还有数据需要继续拉取</remarks>
@@ -288,12 +297,12 @@ public abstract class BaseFetchAdapter<TItem> : BaseAdapter, IFetchAdapter, ITra
     /// </summary>
     public virtual int PageSize { get; set; }
 
-    private IEnumerable<IFetchFilter> _filters;
+    private IEnumerable<IFilter> _filters;
 
     /// <summary>
     /// 获取全局过滤器
     /// </summary>
-    protected virtual IEnumerable<IFetchFilter> Filters
+    protected virtual IEnumerable<IFilter> Filters
     {
         get
         {
@@ -302,7 +311,7 @@ public abstract class BaseFetchAdapter<TItem> : BaseAdapter, IFetchAdapter, ITra
             if (!_filters.HasVal())
             {
                 // Filters run in ascending Order, both before and after items and on exceptions.
-                _filters = serviceProvider.GetServices<IFetchFilter>()
+                _filters = serviceProvider.GetServices<IFilter>()
                               ?.OrderBy(x => x.Order);
             }
 

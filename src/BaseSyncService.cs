@@ -1,3 +1,4 @@
+using Rendanix.CAP;
 using Rendanix.DataAccess.SqlSugar;
 using Rendanix.DataSync.Client;
 using Rendanix.DataSync.Options;
@@ -7,7 +8,6 @@ using Rendanix.Model.Request;
 using Rendanix.Service;
 using Furion;
 using Furion.DependencyInjection;
-using Furion.EventBus;
 using Furion.FriendlyException;
 using Mapster;
 using Microsoft.Extensions.DependencyInjection;
@@ -58,7 +58,7 @@ namespace Rendanix.DataSync {
         }
 
         protected async Task<bool> IsChangeAsync(TDataEntity item, CancellationToken cancellationToken = default) {
-            if(item == null) Oops.Oh(default(ErrorCode));
+            if(item == null) throw Oops.Oh(default(ErrorCode));
 
             var newMD5 = item.ToMD5();
             var oldMD5 = await _syncItemsClient!.GetMD5Async(new GetOutRequest {
@@ -74,7 +74,7 @@ namespace Rendanix.DataSync {
         }
 
         protected Task<bool> SetSyncItemAsync(TDataEntity item, CancellationToken cancellationToken = default) {
-            if(item == null) Oops.Oh(default(ErrorCode));
+            if(item == null) throw Oops.Oh(default(ErrorCode));
 
             // The hash is taken from the item as passed in, so call this after the item has
             // reached its final state.

@@ -1,4 +1,3 @@
-using Rendanix.Attributes;
 using System.ComponentModel;
 
 namespace Rendanix.DataSync.Client;

@@ -1,4 +1,3 @@
-using Rendanix.Attributes;
 using Rendanix.Model.Request;
 using Furion.DependencyInjection;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Rendanix.DataSync.Response;
-using Rendanix.Enums.DataSync;
 using Rendanix.Model.Request;
 using Rendanix.Service;
 

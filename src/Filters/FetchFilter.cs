@@ -8,7 +8,7 @@ namespace Rendanix.DataSync.Filters;
 /// <summary>
 /// fetch过滤器
 /// </summary>
-public abstract class FetchFilter : IFetchFilter
+public abstract class FetchFilter : IFilter
 {
     /// <summary>
     /// Filters are expected to be run in ascending Order.

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
-using Rendanix.Abstractions.Entity;
 using IResponse = Rendanix.Model.IResponse;
 using IEntity = Rendanix.Model.IEntity;
 

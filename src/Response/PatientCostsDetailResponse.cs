@@ -1,4 +1,3 @@
-using Rendanix.Core.Model;
 using Rendanix.Model;
 using System;
 using System.ComponentModel;

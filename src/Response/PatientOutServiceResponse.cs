@@ -1,4 +1,3 @@
-using Rendanix.DataSync.Entities;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Mapster;

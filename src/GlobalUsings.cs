@@ -1,0 +1,13 @@
+global using System.ComponentModel;
+global using System.ComponentModel.DataAnnotations;
+global using Furion.DependencyInjection;
+global using Rendanix.DataSync.Request;
+global using Rendanix.DataSync.Response;
+global using Rendanix.Model;
+global using Rendanix.Model.Request;
+global using Rendanix.Service;
+global using Rendanix;
+global using Rendanix.Enums;
+global using Enum = System.Enum;
+global using BooleanConverter = Newtonsoft.Json.BooleanConverter;
+global using EnumConverter = Newtonsoft.Json.EnumConverter;
