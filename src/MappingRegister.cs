@@ -22,15 +22,15 @@ namespace Rendanix.DataSync
             _ = config.Default.IgnoreNullValues(true);
             // Blank or whitespace strings map to zero, false, or the SQL minimum date rather than
             // failing to parse. For example, " " maps to 0L and "" maps to false.
-            config.ForType<string, long>().Map(dest => dest, src => string.IsNullOrWhiteSpace(src) ? 0L : src.ToLong());
-            config.ForType<string, double>().Map(dest => dest, src => string.IsNullOrWhiteSpace(src) ? 0.0D : src.ToDouble());
-            config.ForType<string, float>().Map(dest => dest, src => string.IsNullOrWhiteSpace(src) ? 0f : src.ToFloat());
-            config.ForType<string, decimal>().Map(dest => dest, src => string.IsNullOrWhiteSpace(src) ? 0m : src.ToDecimal());
-            config.ForType<string, bool>().Map(dest => dest, src => string.IsNullOrWhiteSpace(src) ? false : src.ToBoolean());
-            config.ForType<string, int>().Map(dest => dest, src => string.IsNullOrWhiteSpace(src) ? 0 : src.ToInt());
+            config.ForType<string, long>().MapWith(src => string.IsNullOrWhiteSpace(src) ? 0L : src.ToLong());
+            config.ForType<string, double>().MapWith(src => string.IsNullOrWhiteSpace(src) ? 0.0D : src.ToDouble());
+            config.ForType<string, float>().MapWith(src => string.IsNullOrWhiteSpace(src) ? 0f : src.ToFloat());
+            config.ForType<string, decimal>().MapWith(src => string.IsNullOrWhiteSpace(src) ? 0m : src.ToDecimal());
+            config.ForType<string, bool>().MapWith(src => string.IsNullOrWhiteSpace(src) ? false : src.ToBoolean());
+            config.ForType<string, int>().MapWith(src => string.IsNullOrWhiteSpace(src) ? 0 : src.ToInt());
             // The SQL minimum date is used instead of DateTime.MinValue, which falls outside the
             // range SQL Server datetime columns accept.
-            config.ForType<string, DateTime>().Map(dest => dest, src => string.IsNullOrWhiteSpace(src) ? SqlDateTime.MinValue.Value : src.ToDateTime());
+            config.ForType<string, DateTime>().MapWith(src => string.IsNullOrWhiteSpace(src) ? SqlDateTime.MinValue.Value : src.ToDateTime());
         }
     }
 }
