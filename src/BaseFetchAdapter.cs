@@ -91,7 +91,7 @@ public abstract class BaseFetchAdapter<TItem> : BaseAdapter, IFetchAdapter, ITra
                     if (page >= result.TotalPages)
                         isEnd = true;
                 }
-                else if (result is null || result.Items is null)
+                else if (result is null || !result.Items.HasVal())
                 {
                     isEnd = true;
                     break;

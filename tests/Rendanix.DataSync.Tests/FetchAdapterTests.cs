@@ -142,6 +142,15 @@ public class FetchAdapterTests
     }
 
     [Fact]
+    public async Task Empty_page_ends_paging()
+    {
+        var adapter = new BedAdapter(new TestServices().Provider);
+        adapter.Pages.Add([]);
+
+        Assert.True(await adapter.ExecuteAsync());
+    }
+
+    [Fact]
     public async Task Exception_goes_to_the_filters_and_is_rethrown_unless_one_handles_it()
     {
         var services = new TestServices(s => s.AddSingleton<IFilter, HandlingFilter>());

@@ -33,8 +33,21 @@ public class HttpRemoteService : IHttpRemoteService
         _httpClientFactory = httpClientFactory;
     }
 
-    /// <inheritdoc />
+    /// <summary>
+    /// 发送请求并返回响应消息；响应状态码表示失败时，调用失败回调后抛出 <see cref="HttpRequestException"/>
+    /// </summary>
     public virtual async Task<HttpResponseMessage> SendAsync(HttpRequestBuilder builder, CancellationToken cancellationToken = default)
+    {
+        var response = await SendCoreAsync(builder, cancellationToken);
+        if (response.IsSuccessStatusCode) return response;
+
+        using (response) throw new HttpRequestException($"响应状态码 {(int)response.StatusCode} ({response.ReasonPhrase})。", null, response.StatusCode);
+    }
+
+    /// <summary>
+    /// 发送请求：网络异常与失败状态码都先调用失败回调，失败状态码不抛出异常
+    /// </summary>
+    private async Task<HttpResponseMessage> SendCoreAsync(HttpRequestBuilder builder, CancellationToken cancellationToken)
     {
         ArgumentNullException.ThrowIfNull(builder);
 
@@ -72,7 +85,7 @@ public class HttpRemoteService : IHttpRemoteService
     public virtual async Task<HttpRemoteResult<T>> SendAsync<T>(HttpRequestBuilder builder, CancellationToken cancellationToken = default)
     {
         var stopwatch = Stopwatch.StartNew();
-        using var response = await SendAsync(builder, cancellationToken);
+        using var response = await SendCoreAsync(builder, cancellationToken);
 
         var result = new HttpRemoteResult<T>
         {

@@ -7,7 +7,7 @@ namespace Furion.HttpRemote;
 public interface IHttpRemoteService
 {
     /// <summary>
-    /// 发送请求并返回响应消息（非成功状态码不抛异常）
+    /// 发送请求并返回响应消息（失败状态码调用失败回调后抛出异常）
     /// </summary>
     /// <param name="builder"><see cref="HttpRequestBuilder"/></param>
     /// <param name="cancellationToken"><see cref="CancellationToken"/></param>
