@@ -40,8 +40,8 @@ public class SubscriberTests
         public string WardOutId { get; set; }
 
         [DefaultValue(5L)]
-        [Dependency("Organization", "OrgId")]
-        public string OrgOutId { get; set; }
+        [Dependency("Organization")]
+        public string OrgId { get; set; }
 
         [PublishSubscribe("Test.Equipment:Store", PropertyName = nameof(Equipment.BedOutId))]
         public List<Equipment> Equipments { get; set; }
