@@ -24,11 +24,6 @@ public class SyncItemsClient : ISyncItemsClient
     private SetSyncItemsRequest Find(GetOutRequest request)
         => _items.TryGetValue(Key(request.TableName, request.ProviderName, request.OutId), out var item) ? item : null;
 
-    /// <summary>
-    /// 已保存的同步项
-    /// </summary>
-    public virtual IReadOnlyCollection<SetSyncItemsRequest> Items => _items.Values.ToList();
-
     /// <inheritdoc />
     public Task<bool> SetAsync(SetSyncItemsRequest request, CancellationToken cancellationToken = default)
     {
