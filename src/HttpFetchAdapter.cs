@@ -182,8 +182,15 @@ public abstract class HttpFetchAdapter<TItem> : BaseFetchAdapter<TItem>
         try
         {
             using var responseMessageResult = await RemoteService.SendAsync(httpRequestBuilder, cancellationToken);
+            result = new HttpRemoteResult<TResponse>
+            {
+                StatusCode = responseMessageResult.StatusCode,
+                IsSuccessStatusCode = responseMessageResult.IsSuccessStatusCode,
+                ContentType = responseMessageResult.Content.Headers.ContentType?.MediaType,
+                RequestDuration = (long)(DateTime.Now - requestTime).TotalMilliseconds
+            };
             var resultJson = await responseMessageResult.Content.ReadAsStringAsync();
-            response = JsonConvert.DeserializeObject<TResponse>(resultJson, JsonConstant.HttpJsonSerializerSettings);
+            result.Result = response = JsonConvert.DeserializeObject<TResponse>(resultJson, JsonConstant.HttpJsonSerializerSettings);
         }
         catch (Exception ex)
         {

@@ -207,9 +207,9 @@ public class HttpFetchLogRequest<TResponse> : HttpRequestLogRequest
     /// <param name="responseContent"></param>
     public HttpFetchLogRequest(IAdapter adapter, HttpRequestBuilder httpRequestBuilder, HttpRemoteResult<TResponse> result,
         DateTime requestTime, DateTime responseTime, string responseContent = "") :
-        base(adapter, httpRequestBuilder, requestTime, responseTime)
+        base(adapter, httpRequestBuilder, requestTime, responseTime, responseContent)
     {
-        // When result is null, ResponseBody stays null even if responseContent was supplied.
+        // Without a result, ResponseBody is the trimmed responseContent set by the base, or null.
         if (result != null)
         {
             ContentType = result.ContentType;

@@ -167,6 +167,11 @@ public class HttpAdapterTests
         Assert.Equal(2, logs.Count);
         Assert.All(logs, l => Assert.Equal((server.BaseUri + "api/beds", "GET"), (l.RequestUrl, l.HttpMethod)));
         Assert.IsType<HttpFetchLogRequest<BedPage>>(logs[0]);
+        var log = logs[0].ToString();
+        Assert.Contains("响应状态码：OK", log);
+        Assert.Contains("请求是否成功：True", log);
+        Assert.Contains("\"Name\":\"B\"", log);
+        Assert.Equal("application/json", logs[0].ContentType);
     }
 
     [Fact]
@@ -203,7 +208,8 @@ public class HttpAdapterTests
 
         Assert.Null(result);
         Assert.Single(server.Requests);
-        Assert.Single(services.Publisher.Of<HttpFetchLogRequest<BedPage>>(LogEvent));
+        var log = Assert.Single(services.Publisher.Of<HttpFetchLogRequest<BedPage>>(LogEvent));
+        Assert.Contains("500", log.ResponseBody);
     }
 
     [Fact]
