@@ -16,8 +16,6 @@ public class SyncItemsClient : ISyncItemsClient
 {
     private readonly ConcurrentDictionary<(string Table, string Provider, string OutId), SetSyncItemsRequest> _items = new();
 
-    private readonly ConcurrentDictionary<(string Table, long TableId), long> _businessIds = new();
-
     private static (string, string, string) Key(string tableName, string providerName, string outId)
         => ((tableName ?? string.Empty).ToUpperInvariant(), providerName ?? string.Empty, outId ?? string.Empty);
 
@@ -52,15 +50,10 @@ public class SyncItemsClient : ISyncItemsClient
         => Task.FromResult(Find(request)?.TableId ?? 0L);
 
     /// <inheritdoc />
-    public Task<long> GetBusinessIdAsync(GetBusinessIdRequest request, CancellationToken cancellationToken = default)
-        => Task.FromResult(_businessIds.TryGetValue((((string)request.TableName).ToUpperInvariant(), request.TableId), out var id) ? id : 0L);
+    public Task<long> GetBusinessIdAsync(GetBusinessIdRequest request, CancellationToken cancellationToken = default) => throw new NotSupportedException();
 
     /// <inheritdoc />
-    public Task<bool> SetBusinessIdAsync(SetBusinessIdRequest request, CancellationToken cancellationToken = default)
-    {
-        _businessIds[((request.TableName ?? string.Empty).ToUpperInvariant(), request.TableId)] = request.BusinessId;
-        return Task.FromResult(true);
-    }
+    public Task<bool> SetBusinessIdAsync(SetBusinessIdRequest request, CancellationToken cancellationToken = default) => throw new NotSupportedException();
 
     /// <inheritdoc />
     public Task<IPagedList<SyncItemsItemResponse>> PageAsync(PageSyncItemsRequest request, CancellationToken cancellationToken = default) => throw new NotSupportedException();

@@ -2,20 +2,12 @@
 namespace SqlSugar;
 
 /// <summary>
-/// 数据库类型（本替代品只实际支持 <see cref="Sqlite"/>）
+/// 数据库类型（本替代品只有 <see cref="Sqlite"/>）
 /// </summary>
 public enum DbType
 {
-    /// <summary>MySQL</summary>
-    MySql = 0,
-    /// <summary>SQL Server</summary>
-    SqlServer = 1,
-    /// <summary>SQLite（唯一可用的类型）</summary>
-    Sqlite = 2,
-    /// <summary>Oracle</summary>
-    Oracle = 3,
-    /// <summary>PostgreSQL</summary>
-    PostgreSQL = 4
+    /// <summary>SQLite</summary>
+    Sqlite = 2
 }
 
 /// <summary>

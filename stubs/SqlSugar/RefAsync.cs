@@ -10,13 +10,6 @@ public class RefAsync<T>
     /// <summary>
     /// 构造函数
     /// </summary>
-    public RefAsync()
-    {
-    }
-
-    /// <summary>
-    /// 构造函数
-    /// </summary>
     /// <param name="value">初始值</param>
     public RefAsync(T value)
     {
@@ -32,7 +25,4 @@ public class RefAsync<T>
     /// 由初始值隐式创建容器，例如 <c>RefAsync&lt;int&gt; total = 0;</c>
     /// </summary>
     public static implicit operator RefAsync<T>(T value) => new(value);
-
-    /// <inheritdoc />
-    public override string ToString() => Value?.ToString() ?? string.Empty;
 }

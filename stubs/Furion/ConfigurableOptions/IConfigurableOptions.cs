@@ -5,18 +5,11 @@ using Microsoft.Extensions.Configuration;
 namespace Furion.ConfigurableOptions
 {
     /// <summary>
-    /// 可配置选项接口
-    /// </summary>
-    public interface IConfigurableOptions
-    {
-    }
-
-    /// <summary>
     /// 可配置选项接口（带后期配置）
     /// </summary>
     /// <typeparam name="TOptions">选项类型</typeparam>
-    public interface IConfigurableOptions<TOptions> : IConfigurableOptions
-        where TOptions : class, IConfigurableOptions
+    public interface IConfigurableOptions<TOptions>
+        where TOptions : class, IConfigurableOptions<TOptions>
     {
         /// <summary>
         /// 后期配置

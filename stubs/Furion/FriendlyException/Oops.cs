@@ -31,12 +31,6 @@ public static class Oops
     /// 根据错误码创建友好异常
     /// </summary>
     /// <param name="errorCode">错误码</param>
-    /// <param name="args">消息格式化参数</param>
     /// <returns>携带错误码的异常</returns>
-    public static AppFriendlyException Oh(object errorCode, params object[] args)
-    {
-        var message = $"[{errorCode}]";
-        if (args is { Length: > 0 }) message += " " + string.Join(" ", args);
-        return new AppFriendlyException(message, errorCode);
-    }
+    public static AppFriendlyException Oh(object errorCode) => new($"[{errorCode}]", errorCode);
 }
