@@ -324,7 +324,7 @@ public abstract class BaseEntitySubscriber<TEntity, TRequest, TClient> : BaseEnt
                         {
                             if (ivalue != null)
                             {
-                                foreach (var item in (IEnumerable)ivalue)
+                                foreach (var item in ivalue is IDictionary dictionary ? dictionary.Values : (IEnumerable)ivalue)
                                 {
                                     // Each element gets the parent's outward Id; the item must be
                                     // a reference type for this write to be seen on publishing.
@@ -474,7 +474,7 @@ public abstract class BaseEntitySubscriber<TEntity, TRequest, TClient> : BaseEnt
                 {
                     // A required dependency still unresolved throws, so the message fails and can
                     // be retried after the fetch job brings the data in.
-                    throw new Exception($"获取依赖数据失败，表名：{tableName}，字段名：{requestProperty.Name}，外部 Id：{outID}，内部 Id：{id}");
+                    throw new Exception($"获取依赖数据失败，表名：{tableName}，字段名：{requestProperty?.Name}，外部 Id：{outID}，内部 Id：{id}");
                 }
 
                 flag &= childflag;

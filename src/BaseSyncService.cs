@@ -100,7 +100,7 @@ namespace Rendanix.DataSync {
                 Id = item.Id,
                 TableName = _sourceType.Name,
                 BusinessId = item.BusinessId,
-                ResultEventId = "Rendanix.DataSync.BedInfo:SetSyncResult",
+                ResultEventId = $"Rendanix.DataSync.{_sourceType.Name}:SetSyncResult",
                 Data = item.Adapt(_sourceType, _destinationType),
                 IsDeleted = item.IsDeleted,
             };

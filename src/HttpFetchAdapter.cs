@@ -127,7 +127,9 @@ public abstract class HttpFetchAdapter<TItem> : BaseFetchAdapter<TItem>
                 {
                     // Each file keeps its own content type; the outer contentType is multipart by
                     // now.
-                    multipart.AddFileAsByteArray(file.FileName, file.Name, contentType: file.ContentType);
+                    using var stream = new MemoryStream();
+                    file.CopyTo(stream);
+                    multipart.AddFileAsByteArray(stream.ToArray(), file.Name, file.FileName, file.ContentType);
                 }
 
                 // 将表单数据写入 Body 中
@@ -168,10 +170,10 @@ public abstract class HttpFetchAdapter<TItem> : BaseFetchAdapter<TItem>
         // 捕获请求异常错误
         var responseContent = string.Empty;
         // On a failed request the response body is captured so that it can be logged.
-        httpRequestBuilder.SetOnRequestFailed(async (ex, responseMessage) =>
+        httpRequestBuilder.SetOnRequestFailed((ex, responseMessage) =>
         {
             // 捕获错误内容
-            responseContent = responseMessage != null ? await responseMessage.Content.ReadAsStringAsync() : string.Empty;
+            responseContent = responseMessage != null ? responseMessage.Content.ReadAsStringAsync().GetAwaiter().GetResult() : string.Empty;
         });
         // Ten minutes, given in milliseconds: 600000.
         httpRequestBuilder.SetTimeout(TimeSpan.FromMinutes(10).TotalMilliseconds);

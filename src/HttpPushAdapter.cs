@@ -118,7 +118,9 @@ namespace Rendanix.DataSync
                     {
                         // Each uploaded file becomes one byte-array part named by file.Name, with
                         // its original file name and content type.
-                        _ = multipart.AddFileAsByteArray(file.FileName, file.Name, fileContentType: file.ContentType);
+                        using var stream = new MemoryStream();
+                        file.CopyTo(stream);
+                        _ = multipart.AddFileAsByteArray(stream.ToArray(), file.Name, file.FileName, file.ContentType);
                     }
 
                     // 添加表单请求体参数

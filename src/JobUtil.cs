@@ -72,9 +72,8 @@ public static class JobUtil
     /// <returns></returns>
     public static string GetJobId<TJob>(string adapterTypeName, string providerName, long tenantId) where TJob : class, IJob
     {
-        // The group is the literal text "TJob", not the name of the type argument. Every generic
-        // overload therefore shares one group, whatever job type is used.
-        return GetJobId("TJob", adapterTypeName, providerName, tenantId);
+        // The group is the name of the job type, so different job types give different ids.
+        return GetJobId(typeof(TJob).Name, adapterTypeName, providerName, tenantId);
     }
 
 
@@ -99,8 +98,8 @@ public static class JobUtil
     /// <returns></returns>
     public static string GetJobId<TJob>(FetchTaskItem task) where TJob : class, IJob
     {
-        // Same literal "TJob" group as the other generic overload, so ids built from a task match
+        // Same job type name group as the other generic overload, so ids built from a task match
         // ids built from its separate fields.
-        return GetJobId("TJob", task);
+        return GetJobId(typeof(TJob).Name, task);
     }
 }

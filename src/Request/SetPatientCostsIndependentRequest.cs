@@ -11,8 +11,7 @@ public class SetPatientCostsIndependentRequest: ITenantId, IEntity, IRemark, IMe
     /// <summary>
     /// Required by IBaseId. No validation attribute is applied, so an absent Id binds as 0. Unlike
     /// the detail request, this type implements IPaymentMethod but not IOrgId, and it carries
-    /// HospitalCode and OrgName without an organisation key. HospitalName is declared as long, so a
-    /// name sent as text will not bind to it as a number. BusinessSerialNo is the value meant to
+    /// HospitalCode and OrgName without an organisation key. BusinessSerialNo is the value meant to
     /// group charges from the same business event.
     /// </summary>
     [Display(Name = "主键Id")]
@@ -38,7 +37,7 @@ public class SetPatientCostsIndependentRequest: ITenantId, IEntity, IRemark, IMe
     /// </summary>
     [Display(Name = "医疗结构名称")]
     [DisplayName("医疗结构名称")]
-    public virtual long HospitalName { get; set; }
+    public virtual string HospitalName { get; set; }
 
     /// <summary>
     /// 医疗机构代码

@@ -40,7 +40,7 @@ namespace Rendanix.DataSync.Response
         /// </summary>
         [Display(Name = "医疗结构名称")]
         [DisplayName("医疗结构名称")]
-        public virtual long HospitalName { get; set; }
+        public virtual string? HospitalName { get; set; }
 
         /// <summary>
         /// 医疗机构代码

@@ -33,7 +33,7 @@ public class PatientCostsIndependentResponse : IResponse, IEntity
     /// 医疗结构名称
     /// </summary>
     [DisplayName("医疗结构名称"), Display(Name = "医疗结构名称")]
-    public virtual long HospitalName { get; set; }
+    public virtual string HospitalName { get; set; }
 
     /// <summary>
     /// 医疗机构代码

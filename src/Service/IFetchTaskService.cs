@@ -8,7 +8,7 @@ namespace Rendanix.DataSync.Service;
 /// 抓取任务服务接口
 /// </summary>
 [Description("抓取任务服务接口")]
-public interface IFetchTaskService : IService, ITransient, IPrivateDependency, IScoped
+public interface IFetchTaskService : IService, ITransient, IPrivateDependency
 {
     #region 列表查询
 

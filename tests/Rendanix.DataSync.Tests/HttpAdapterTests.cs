@@ -5,7 +5,9 @@ using System.Net.Http.Headers;
 using System.Net.Sockets;
 using System.Text;
 using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Rendanix.DataSync.Json;
 using Rendanix.DataSync.Request;
 using Rendanix.Model;
 using Xunit;
@@ -20,6 +22,8 @@ public class HttpAdapterTests
     private const string LogEvent = "Rendanix.DataSync.HttpRequestLog:Set";
 
     public enum BedState { Free, Occupied, Locked }
+
+    public enum Floor : byte { Ground, First }
 
     public class Bed
     {
@@ -75,6 +79,9 @@ public class HttpAdapterTests
 
         public Task<PushResult> PushAsync(IEnumerable<Bed> items, CancellationToken cancellationToken = default)
             => SendAsAsync<PushResult>(HttpMethod.Post, "api/push", body: items.ToList(), cancellationToken: cancellationToken);
+
+        public Task<string> UploadAsync(IFormFile file, CancellationToken cancellationToken = default)
+            => SendAsAsync<string>(HttpMethod.Post, "api/upload", files: [file], cancellationToken: cancellationToken);
 
         public override async Task<bool> ExecuteAsync(IEnumerable<Bed> items, CancellationToken cancellationToken = default)
             => (await PushAsync(items, cancellationToken))?.Accepted == items.Count();
@@ -224,6 +231,7 @@ public class HttpAdapterTests
         Assert.Equal([BedState.Occupied, BedState.Locked], page.Items.Select(b => b.State));
         Assert.Equal((true, true, (bool?)true), (page.Items[0].Enabled, page.Items[0].Clean, page.Items[0].Heated));
         Assert.Equal((false, false, (bool?)null), (page.Items[1].Enabled, page.Items[1].Clean, page.Items[1].Heated));
+        Assert.Equal("[2,1]", JsonConvert.SerializeObject(new object[] { BedState.Locked, Floor.First }, JsonConstant.HttpJsonSerializerSettings));
     }
 
     [Fact]
@@ -249,36 +257,31 @@ public class HttpAdapterTests
     }
 
     [Fact]
-    public async Task Fetch_uploads_files_as_multipart_with_body_properties_as_form_items()
+    public async Task Fetch_and_push_upload_files_as_multipart_with_body_properties_as_form_items()
     {
         var services = new TestServices();
         using var server = new LocalServer(_ => (200, "\"ok\""));
-        var path = Path.Combine(Path.GetTempPath(), $"bed-{Guid.NewGuid():N}.txt");
         var bytes = Encoding.UTF8.GetBytes("床位文件 content");
-        await File.WriteAllBytesAsync(path, bytes);
-        try
+        IFormFile file = new FormFile(new MemoryStream(bytes), 0, bytes.Length, "upload", "bed.txt")
         {
-            IFormFile file = new FormFile(new MemoryStream(bytes), 0, bytes.Length, "upload", path)
-            {
-                Headers = new HeaderDictionary(), ContentType = "text/plain"
-            };
+            Headers = new HeaderDictionary(), ContentType = "text/plain"
+        };
 
-            var result = await Fetcher(services, server).CallAsync<string>(HttpMethod.Post, "api/upload",
-                body: new { Ward = "W1", Attachments = new List<IFormFile> { file } }, files: [file], token: Timeout());
+        var result = await Fetcher(services, server).CallAsync<string>(HttpMethod.Post, "api/upload",
+            body: new { Ward = "W1", Attachments = new List<IFormFile> { file } }, files: [file], token: Timeout());
+        await new BedPushAdapter(services.Provider, server.BaseUri).UploadAsync(file, Timeout());
 
-            Assert.Equal("ok", result);
-            var received = Assert.Single(server.Requests);
+        Assert.Equal("ok", result);
+        Assert.Equal(2, server.Requests.Count);
+        Assert.All(server.Requests, received =>
+        {
             Assert.StartsWith("multipart/form-data; boundary=", received.ContentType);
-            var text = received.Text;
-            Assert.Contains($"name=upload; filename={Path.GetFileName(path)}", text);
-            Assert.Contains("Content-Type: text/plain", text);
-            Assert.Contains("床位文件 content", text);
-            Assert.Matches(@"name=Ward\r\n\r\nW1\r\n", text);
-            Assert.DoesNotContain("Attachments", text);
-        }
-        finally
-        {
-            File.Delete(path);
-        }
+            Assert.Contains("name=upload; filename=bed.txt", received.Text);
+            Assert.Contains("Content-Type: text/plain", received.Text);
+            Assert.Contains("床位文件 content", received.Text);
+        });
+        var text = server.Requests.First().Text;
+        Assert.Matches(@"name=Ward\r\n\r\nW1\r\n", text);
+        Assert.DoesNotContain("Attachments", text);
     }
 }

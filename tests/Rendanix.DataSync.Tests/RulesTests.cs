@@ -1,6 +1,8 @@
 using System.Data.SqlTypes;
 using Mapster;
+using Newtonsoft.Json;
 using Rendanix.DataSync.Request;
+using Rendanix.DataSync.Response;
 using Xunit;
 
 namespace Rendanix.DataSync.Tests;
@@ -114,6 +116,10 @@ public class RulesTests
         Assert.Equal(3, request.TenantId);
         Assert.Equal("HIS", request.ProviderName);
         Assert.Equal(ward.ToMD5(), request.OriginMd5);
+
+        var cost = JsonConvert.DeserializeObject<PatientCostsIndependentResponse>("""{"HospitalName":"市一院"}""");
+        Assert.Equal("市一院", new EventBusMessage<PatientCostsIndependentResponse> { Data = cost }.Convert<SetPatientCostsIndependentRequest>().HospitalName);
+        Assert.Equal("市一院", cost.Adapt<PatientCostsIndependentItemResponse>().HospitalName);
     }
 
     [Fact]

@@ -45,6 +45,9 @@ public class SubscriberTests
 
         [PublishSubscribe("Test.Equipment:Store", PropertyName = nameof(Equipment.BedOutId))]
         public List<Equipment> Equipments { get; set; }
+
+        [PublishSubscribe("Test.Spare:Store", PropertyName = nameof(Equipment.BedOutId))]
+        public Dictionary<string, Equipment> Spares { get; set; }
     }
 
     public class BedSubscriber(IServiceScopeFactory factory) : BaseEntitySubscriber<Bed, SetBedInfoRequest, IBedInfoClient>(factory);
@@ -84,7 +87,7 @@ public class SubscriberTests
     {
         var services = new TestServices();
         await RecordWardAsync(services, "W1", 101);
-        var bed = new Bed { OutId = "B1", BedName = "1床", WardOutId = "W1", Equipments = [new() { Name = "监护仪" }] };
+        var bed = new Bed { OutId = "B1", BedName = "1床", WardOutId = "W1", Equipments = [new() { Name = "监护仪" }], Spares = new() { ["S1"] = new() { Name = "备用" } } };
 
         await new BedSubscriber(services.Provider.GetRequiredService<IServiceScopeFactory>()).SubscribeAsync(Message(bed));
 
@@ -94,6 +97,8 @@ public class SubscriberTests
 
         var nested = Assert.Single(services.Publisher.Of<EventBusMessage<object>>("Test.Equipment:Store"));
         Assert.Equal("B1", Assert.Single((List<Equipment>)nested.Data).BedOutId);
+        var spares = Assert.Single(services.Publisher.Of<EventBusMessage<object>>("Test.Spare:Store"));
+        Assert.Equal("B1", ((Dictionary<string, Equipment>)spares.Data)["S1"].BedOutId);
         var child = Assert.Single(services.Publisher.Of<FetchChildrenMessage>("Rendanix.DataSync.FetchTask:FetchChildren"));
         Assert.Equal((typeof(WardAdapter), "B1"), (child.AdapterType, child.Id));
     }

@@ -61,6 +61,7 @@ public class SyncServiceTests
         Assert.Equal("Rendanix.DataSync.BedInfo:Sync", name);
         var request = Assert.IsType<SyncRequest<object>>(value);
         Assert.Equal((11L, "Ward", 900L, false), (request.Id, request.TableName, request.BusinessId, request.IsDeleted));
+        Assert.Equal("Rendanix.DataSync.Ward:SetSyncResult", request.ResultEventId);
         var data = Assert.IsType<SetBedInfoRequest>(request.Data);
         Assert.Equal((11L, "W1", 3, "东区"), (data.Id, data.OutId, data.OrderNo, data.Remark));
     }

@@ -54,6 +54,6 @@ public class EnumConverter : JsonConverter
 
         // Written as its integer value, not its name, so output differs from what ReadJson accepts
         // by name.
-        writer.WriteValue((int)value);
+        writer.WriteValue(Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType())));
     }
 }
