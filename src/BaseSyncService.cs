@@ -29,7 +29,7 @@ namespace Rendanix.DataSync {
         private readonly ISyncItemsClient _syncItemsClient;
         private readonly ISqlSugarRepository<TDataEntity> _repository;
 
-        private readonly SysncSetting? _syncSetting;
+        private readonly SyncSetting? _syncSetting;
 
         private readonly Type _sourceType;
 

@@ -25,7 +25,7 @@ public class SyncSettingsOptions : IConfigurableOptions<SyncSettingsOptions>
     /// Null until PostConfigure replaces it with an empty sequence, so lookups after configuration
     /// never see null.
     /// </summary>
-    public IEnumerable<SysncSetting>? Items { get; set; }
+    public IEnumerable<SyncSetting>? Items { get; set; }
 
     /// <inheritdoc />
     public void PostConfigure(SyncSettingsOptions options, IConfiguration configuration)
@@ -39,7 +39,7 @@ public class SyncSettingsOptions : IConfigurableOptions<SyncSettingsOptions>
     /// </summary>
     /// <param name="name"></param>
     /// <returns></returns>
-    public SysncSetting GetItem(string name)
+    public SyncSetting GetItem(string name)
     {
         // Matches names case-insensitively and returns the first match, so duplicate names shadow
         // later entries; returns null when nothing matches.
@@ -51,13 +51,13 @@ public class SyncSettingsOptions : IConfigurableOptions<SyncSettingsOptions>
     /// </summary>
     /// <param name="name"></param>
     /// <returns></returns>
-    public SysncSetting this[string name] => GetItem(name);
+    public SyncSetting this[string name] => GetItem(name);
 }
 
 /// <summary>
 /// One named sync setting whose request type and event id come from its Target.
 /// </summary>
-public class SysncSetting
+public class SyncSetting
 {
     private Type _requestType;
 
