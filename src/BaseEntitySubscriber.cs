@@ -54,8 +54,7 @@ public abstract class BaseEntitySubscriber<TEntity> : IEntitySubscriber<TEntity>
             // not consumed.
             if (!result)
             {
-                var error = ErrorCode.AbnormalInsertion;
-                throw Oops.Oh(error);
+                throw Oops.Oh(ErrorCode.AbnormalInsertion);
             }
         }
     }
@@ -382,7 +381,6 @@ public abstract class BaseEntitySubscriber<TEntity, TRequest, TClient> : BaseEnt
             object obj = null;
             string jobId = string.Empty;
             ISchedulerFactory factory = null;
-            IScheduler scheduler = null;
 
             foreach (var property in properties)
             {
@@ -457,7 +455,7 @@ public abstract class BaseEntitySubscriber<TEntity, TRequest, TClient> : BaseEnt
                                 // one job.
                                 jobId = JobUtil.GetJobId("FetchJob", attribute.AdapterType, message.ProviderName, message.TenantId);
                                 factory ??= serviceProvider.GetRequiredService<ISchedulerFactory>();
-                                factory.TryRunJob(jobId, out scheduler);
+                                factory.TryRunJob(jobId, out _);
                             }
                         }
                     }

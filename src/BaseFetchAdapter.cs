@@ -4,7 +4,6 @@ using Rendanix.DataSync;
 using Rendanix.DataSync.Client;
 using Rendanix.DataSync.Request;
 using Rendanix.Model;
-using DotNetCore.CAP;
 using Furion.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
 using System.Collections;
@@ -99,7 +98,6 @@ public abstract class BaseFetchAdapter<TItem> : BaseAdapter, IFetchAdapter, ITra
 
                 // The while condition also needs ++page > 0, so if the counter overflows int past
                 // int.MaxValue it turns negative and the loop exits with isEnd still false.
-                result = null;
             } while (isEnd == false && ++page > 0);
         }
         catch (Exception ex)
@@ -129,10 +127,6 @@ public abstract class BaseFetchAdapter<TItem> : BaseAdapter, IFetchAdapter, ITra
             var listData = await FetchAsync(id, cancellationToken);
             if (listData.HasVal())
             {
-                // This publisher is resolved but the items below are published through
-                // MessageCenter.
-                var provider = serviceProvider.GetService<ICapPublisher>();
-
                 foreach (var item in listData)
                 {
                     if (item is null)

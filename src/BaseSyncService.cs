@@ -61,7 +61,7 @@ namespace Rendanix.DataSync {
             if(item == null) throw Oops.Oh(default(ErrorCode));
 
             var newMD5 = item.ToMD5();
-            var oldMD5 = await _syncItemsClient!.GetMD5Async(new GetOutRequest {
+            var oldMD5 = await _syncItemsClient.GetMD5Async(new GetOutRequest {
                 TableName = (TableNames)_sourceType.Name,
                 ProviderName = item.ProviderName,
                 OutId = item.OutId,
@@ -78,7 +78,7 @@ namespace Rendanix.DataSync {
 
             // The hash is taken from the item as passed in, so call this after the item has
             // reached its final state.
-            return _syncItemsClient!.SetAsync(new SetSyncItemsRequest {
+            return _syncItemsClient.SetAsync(new SetSyncItemsRequest {
                 TableName = _sourceType.Name,
                 TableId = item.Id,
                 ProviderName = item.ProviderName,

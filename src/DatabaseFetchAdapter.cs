@@ -228,10 +228,7 @@ public abstract class DatabaseFetchAdapter<TItem> : BaseFetchAdapter<TItem>, IDi
         {
             queryable = queryable.OrderBy(orderByExpressions, orderByType);
         }
-        // Both branches make the same call, so the token is always forwarded whether or not it is
-        // default.
-        var items = cancellationToken != default ? await queryable.ToPageListAsync(request.Page, request.Size, total, cancellationToken)
-            : await queryable.ToPageListAsync(request.Page, request.Size, total, cancellationToken);
+        var items = await queryable.ToPageListAsync(request.Page, request.Size, total, cancellationToken);
         // Unlike the projecting overload, this one always returns a PagedList, including when the
         // page is empty.
         return new PagedList<TDataEntity>(items, total.Value, request.Page, request.Size);

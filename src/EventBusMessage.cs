@@ -20,7 +20,7 @@ namespace Rendanix.DataSync
         public EventBusMessage(long? tenantId, string providerName, string appKey, string appSecret)
         {
             // A null tenant id becomes 0.
-            TenantId = tenantId.HasValue ? tenantId.Value : 0L;
+            TenantId = tenantId ?? 0L;
             // Blank arguments leave the matching property unassigned, so it stays null rather than
             // becoming an empty string.
             if (!string.IsNullOrWhiteSpace(providerName)) ProviderName = providerName;

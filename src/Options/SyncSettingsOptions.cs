@@ -141,9 +141,7 @@ public class SyncTarget
                     Namespace = AssemblyName;
                 }
 
-                string[] parts = [Namespace.Trim()];
-
-                var types = parts.ToList();
+                List<string> types = [Namespace.Trim()];
 
                 if (!string.IsNullOrWhiteSpace(ChildNameSpace))
                 {
