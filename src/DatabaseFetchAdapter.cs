@@ -373,22 +373,22 @@ public abstract class DatabaseFetchAdapter<TItem> : BaseFetchAdapter<TItem>, IDi
 
     #region 更新数据库
 
-    protected Task<int> UpdateAsync<TDataEntity>(TDataEntity insertObj,
+    protected Task<int> UpdateAsync<TDataEntity>(TDataEntity updateObj,
         CancellationToken cancellationToken = default)
         where TDataEntity : class, new()
     {
         // Updateable without a where clause relies on the entity's primary key mapping to locate
         // the row.
-        return Client.Updateable<TDataEntity>(insertObj)
+        return Client.Updateable<TDataEntity>(updateObj)
             .ExecuteCommandAsync(cancellationToken);
     }
 
-    protected Task<int> Updateable<TDataEntity>(TDataEntity[] insertObjs,
+    protected Task<int> UpdateAsync<TDataEntity>(TDataEntity[] updateObjs,
         CancellationToken cancellationToken = default)
         where TDataEntity : class, new()
     {
-        // Same primary-key rule as the single update, applied to each element of insertObjs.
-        return Client.Updateable<TDataEntity>(insertObjs)
+        // Same primary-key rule as the single update, applied to each element of updateObjs.
+        return Client.Updateable<TDataEntity>(updateObjs)
             .ExecuteCommandAsync(cancellationToken);
 
     }

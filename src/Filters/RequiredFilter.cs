@@ -49,13 +49,13 @@ public class RequiredFilter : FetchFilter
 
             if (requiredProperties.HasVal())
             {
-                foreach (var _currentProperty in requiredProperties)
+                foreach (var property in requiredProperties)
                 {
-                    object propertyVal = _currentProperty.GetValue(context.Payload);
+                    object propertyVal = property.GetValue(context.Payload);
 
                     // Strings need an actual value, so an empty string cancels even though it is
                     // non-null.
-                    if (object.Equals(_currentProperty.PropertyType, typeof(string)) &&
+                    if (object.Equals(property.PropertyType, typeof(string)) &&
                         !(propertyVal as string).HasVal(true))
                     {
                         // Stops at the first missing required property; one gap cancels the whole
